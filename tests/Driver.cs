@@ -1,0 +1,56 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using MyMD5DES;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MyMD5DES.Tests
+{
+    /// <summary>
+    /// Opens md5_desForm as the program does and reaches its private controls by name.
+    /// </summary>
+    internal static class Driver
+    {
+        public static md5_desForm Open(string tabText)
+        {
+            md5_desForm form = new md5_desForm();
+            form.Show();
+            if (tabText != null)
+                ShowTab(form, tabText);
+            return form;
+        }
+
+        /// <summary>
+        /// Clicks the tab header that bears tabText.
+        /// </summary>
+        public static void ShowTab(md5_desForm form, string tabText)
+        {
+            foreach (Control strip in Get<Control>(form, "tabControl2").Controls)
+            {
+                foreach (Control header in strip.Controls)
+                {
+                    if (header is Button && header.Text == tabText)
+                        ((Button)header).PerformClick();
+                }
+            }
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            FieldInfo field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+            return (T)field.GetValue(owner);
+        }
+
+        public static void Click(md5_desForm form, string buttonName)
+        {
+            Get<Button>(form, buttonName).PerformClick();
+        }
+
+        public static string Text(md5_desForm form, string controlName)
+        {
+            return Get<Control>(form, controlName).Text;
+        }
+    }
+}
