@@ -48,6 +48,33 @@ namespace MyMD5DES.Tests
             Get<Button>(form, buttonName).PerformClick();
         }
 
+        /// <summary>
+        /// Clicks the button while a timer on the form's thread closes each dialog that the click
+        /// opens; returns how many it closed.
+        /// </summary>
+        public static int ClickClosingDialogs(md5_desForm form, string buttonName)
+        {
+            int closed = 0;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (open != form)
+                        {
+                            open.Close();
+                            closed++;
+                        }
+                    }
+                };
+                timer.Start();
+                Click(form, buttonName);
+            }
+            return closed;
+        }
+
         public static string Text(md5_desForm form, string controlName)
         {
             return Get<Control>(form, controlName).Text;

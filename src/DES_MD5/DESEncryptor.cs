@@ -309,6 +309,7 @@ namespace DES_MD5
             catch (Exception exp)
             {
                 System.Windows.Forms.MessageBox.Show(exp.Message, "错误");
+                return null;
             }
 
             return outString;

@@ -240,8 +240,9 @@ namespace MyMD5DES
         {
             int keyLen;
             keyLen = desKeyTextBox.Text.Length;
-            // Decryption also requires the input length to be a multiple of 8.
-            if (keyLen == 8 && desInputTextBox.Text.Length % 8 == 0)
+            // Decryption also requires the input length to be a multiple of 4, which Base64 text
+            // and the hex of whole 8-byte blocks both have.
+            if (keyLen == 8 && desInputTextBox.Text.Length % 4 == 0)
             {
                 myDes.EncryptKey = desKeyTextBox.Text;
                 myDes.DecryptKey = desKeyTextBox.Text;
