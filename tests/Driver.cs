@@ -43,16 +43,11 @@ namespace MyMD5DES.Tests
             return (T)field.GetValue(owner);
         }
 
-        public static void Click(md5_desForm form, string buttonName)
-        {
-            Get<Button>(form, buttonName).PerformClick();
-        }
-
         /// <summary>
         /// Clicks the button while a timer on the form's thread closes each dialog that the click
-        /// opens; returns how many it closed.
+        /// opens, so that no test waits on one; returns how many it closed.
         /// </summary>
-        public static int ClickClosingDialogs(md5_desForm form, string buttonName)
+        public static int Click(md5_desForm form, string buttonName)
         {
             int closed = 0;
             using (Timer timer = new Timer())
@@ -70,7 +65,7 @@ namespace MyMD5DES.Tests
                     }
                 };
                 timer.Start();
-                Click(form, buttonName);
+                Get<Button>(form, buttonName).PerformClick();
             }
             return closed;
         }
