@@ -22,6 +22,17 @@ namespace MyMD5DES.Tests
                 Driver.Get<TextBox>(form, "desInputTextBox").Text = Driver.Text(form, "desResultTextBox");
                 Driver.Click(form, "desDecryptButton");
                 Assert.Equal("hello", Driver.Text(form, "desResultTextBox"));
+
+                Driver.Get<TextBox>(form, "desKeyTextBox").Text = "87654321";
+                Driver.Get<TextBox>(form, "desInputTextBox").Text = "uhbGoCVxJa8=";
+                Driver.Click(form, "desDecryptButton");
+                Assert.Equal("", Driver.Text(form, "desResultTextBox"));
+
+                Driver.Get<TextBox>(form, "desInputTextBox").Text = "h\u00e9llo";
+                Driver.Click(form, "desEncryptButton");
+                Driver.Get<TextBox>(form, "desInputTextBox").Text = Driver.Text(form, "desResultTextBox");
+                Driver.Click(form, "desDecryptButton");
+                Assert.Equal("h\u00e9llo", Driver.Text(form, "desResultTextBox"));
             }
         }
 
@@ -39,6 +50,10 @@ namespace MyMD5DES.Tests
                 Driver.Get<TextBox>(form, "desInputTextBox").Text = "ba16c6a0257125af";
                 Driver.Click(form, "desDecryptButton");
                 Assert.Equal("hello", Driver.Text(form, "desResultTextBox"));
+
+                Driver.Get<TextBox>(form, "desInputTextBox").Text = "zz";
+                Driver.Click(form, "desEncryptButton");
+                Assert.Equal("", Driver.Text(form, "desResultTextBox"));
             }
         }
 

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DES_MD5;
 using Xunit;
 
 namespace MyMD5DES.Tests
@@ -44,6 +45,11 @@ namespace MyMD5DES.Tests
                 Driver.Click(form, "md532Button");
                 Assert.Equal("3CD24FB0D6963F7D", Driver.Text(form, "md5TextBox"));
                 Assert.Equal("900150983CD24FB0D6963F7D28E17F72", Driver.Text(form, "md532TextBox"));
+
+                DESEncryptor encryptor = new DESEncryptor();
+                encryptor.InputString = "abc";
+                encryptor.MD5Encrypt();
+                Assert.Equal("900150983CD24FB0D6963F7D28E17F72", encryptor.OutString);
 
                 Driver.Get<CheckBox>(form, "hexCheckBox").Checked = true;
                 Driver.Get<TextBox>(form, "inputTextBox").Text = "00ff";

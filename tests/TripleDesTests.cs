@@ -29,7 +29,11 @@ namespace MyMD5DES.Tests
                 Driver.Get<TextBox>(form, "des3KeyTextBox").Text = Key24;
                 Driver.Click(form, "tripleDesEncyptButton");
                 Assert.Equal("Z7am06KTWCs=", Driver.Text(form, "des3ResultTextBox"));
+                Driver.Get<TextBox>(form, "des3InputTextBox").Text = "\u00e9";
+                Driver.Click(form, "tripleDesEncyptButton");
+                Assert.Equal("CVTfQ1LsEZY=", Driver.Text(form, "des3ResultTextBox"));
 
+                Driver.Get<TextBox>(form, "des3InputTextBox").Text = "hello";
                 Driver.Get<TextBox>(form, "des3ResultTextBox").Text = "";
                 Driver.Get<TextBox>(form, "des3KeyTextBox").Text = "0123456789abcdef";
                 Driver.Click(form, "tripleDesEncyptButton");
@@ -54,6 +58,11 @@ namespace MyMD5DES.Tests
                 Driver.Get<TextBox>(form, "des3KeyTextBox").Text = "000102030405060708090a0b0c0d0e0z";
                 Assert.Equal(1, Driver.Click(form, "tripleDesEncyptButton"));
                 Assert.Equal("", Driver.Text(form, "des3ResultTextBox"));
+
+                Driver.Get<CheckBox>(form, "des3keyCheckBox").Checked = false;
+                Driver.Get<TextBox>(form, "des3KeyTextBox").Text = "1234567812345678";
+                Assert.Equal(1, Driver.Click(form, "tripleDesEncyptButton"));
+                Assert.Equal("加密失败，检查输入和密钥长度是否正确。", Driver.Text(form, "des3ResultTextBox"));
             }
         }
 
@@ -72,6 +81,10 @@ namespace MyMD5DES.Tests
                 Driver.Get<ComboBox>(form, "modeComboBox").SelectedIndex = 0;
                 Driver.Click(form, "tripleDesEncyptButton");
                 Assert.Equal("6A71A8AF2D29C15FC3ACBC02744BF3D7", Driver.Text(form, "des3ResultTextBox"));
+
+                Driver.Get<ComboBox>(form, "modeComboBox").SelectedIndex = 3;
+                Assert.Equal(1, Driver.Click(form, "tripleDesEncyptButton"));
+                Assert.Equal("加密失败，检查输入和密钥长度是否正确。", Driver.Text(form, "des3ResultTextBox"));
             }
         }
 

@@ -83,7 +83,7 @@ namespace DES_MD5
 
                 if (!isHex)
                 {
-                    inputByteArray = System.Text.Encoding.ASCII.GetBytes(inputString);
+                    inputByteArray = System.Text.Encoding.UTF8.GetBytes(inputString);
                 }
                 else
                 {
@@ -102,6 +102,7 @@ namespace DES_MD5
             catch (Exception ex)
             {
                 noteMessage = ex.Message;
+                outString = null;
             }
         }
         public void DesDecrypt(bool isHex)
@@ -136,6 +137,7 @@ namespace DES_MD5
             catch (Exception ex)
             {
                 noteMessage = ex.Message;
+                outString = null;
             }
         }
 
@@ -143,11 +145,13 @@ namespace DES_MD5
         {
             byte[] Key = null;
             byte[] rgbIV = new byte[8] { 0x12, 0x34, 0x56, 0x78, 0x90, 0xab, 0xcd, 0xef };
+            FileStream fin = null;
+            FileStream fout = null;
             try
             {
                 Key = System.Text.Encoding.UTF8.GetBytes(encryptKey.Substring(0, 8));
-                FileStream fin = new FileStream(inputFilePath, FileMode.Open, FileAccess.Read);
-                FileStream fout = new FileStream(outFilePath, FileMode.OpenOrCreate, FileAccess.Write);
+                fin = new FileStream(inputFilePath, FileMode.Open, FileAccess.Read);
+                fout = new FileStream(outFilePath, FileMode.OpenOrCreate, FileAccess.Write);
                 fout.SetLength(0);
 
                 byte[] bin = new byte[100];
@@ -170,16 +174,23 @@ namespace DES_MD5
             {
                 noteMessage = ex.Message.ToString();
             }
+            finally
+            {
+                if (fout != null) fout.Close();
+                if (fin != null) fin.Close();
+            }
         }
         public void FileDesDecrypt()
         {
             byte[] Key = null;
             byte[] rgbIV = new byte[8] { 0x12, 0x34, 0x56, 0x78, 0x90, 0xab, 0xcd, 0xef };
+            FileStream fin = null;
+            FileStream fout = null;
             try
             {
                 Key = System.Text.Encoding.UTF8.GetBytes(decryptKey.Substring(0, 8));
-                FileStream fin = new FileStream(inputFilePath, FileMode.Open, FileAccess.Read);
-                FileStream fout = new FileStream(outFilePath, FileMode.OpenOrCreate, FileAccess.Write);
+                fin = new FileStream(inputFilePath, FileMode.Open, FileAccess.Read);
+                fout = new FileStream(outFilePath, FileMode.OpenOrCreate, FileAccess.Write);
                 fout.SetLength(0);
 
                 byte[] bin = new byte[100];
@@ -201,6 +212,11 @@ namespace DES_MD5
             catch (Exception ex)
             {
                 noteMessage = ex.Message.ToString();
+            }
+            finally
+            {
+                if (fout != null) fout.Close();
+                if (fin != null) fin.Close();
             }
         }
 
@@ -229,19 +245,20 @@ namespace DES_MD5
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show(e.Message, "警告");
+                return null;
             }
             DES.IV = new byte[8];
-            SetCipherMode(ref DES, (uint)Des3Mode);
-            DES.Padding = PaddingMode.Zeros;
-
-            ICryptoTransform DESEncrypt = DES.CreateEncryptor();
             string outString;
             try
             {
+                SetCipherMode(ref DES, (uint)Des3Mode);
+                DES.Padding = PaddingMode.Zeros;
+
+                ICryptoTransform DESEncrypt = DES.CreateEncryptor();
                 byte[] Buffer;
                 if (!isHex)
                 {
-                    Buffer = System.Text.Encoding.ASCII.GetBytes(a_strString);
+                    Buffer = System.Text.Encoding.UTF8.GetBytes(a_strString);
                 }
                 else
                 {
@@ -281,14 +298,15 @@ namespace DES_MD5
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show(e.Message, "错误");
+                return null;
             }
             DES.IV = new byte[8];
-            SetCipherMode(ref DES, (uint)Des3Mode);
-            DES.Padding = PaddingMode.Zeros;
-
-            ICryptoTransform DESDecrypt = DES.CreateDecryptor();
             try
             {
+                SetCipherMode(ref DES, (uint)Des3Mode);
+                DES.Padding = PaddingMode.Zeros;
+
+                ICryptoTransform DESDecrypt = DES.CreateDecryptor();
                 byte[] Buffer;
                 if (!isHex)
                 {
@@ -320,7 +338,7 @@ namespace DES_MD5
             MD5 md5 = new MD5CryptoServiceProvider();
             byte[] md = md5.ComputeHash(System.Text.Encoding.Default.GetBytes(inputString));
 
-            outString = System.Text.Encoding.Default.GetString(md);
+            outString = BitConverter.ToString(md).Replace("-", "");
         }
 
         //获取16位的md5
