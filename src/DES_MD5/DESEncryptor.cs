@@ -116,7 +116,6 @@ namespace DES_MD5
                 byte[] inputByteArray;
                 if (!isHex)
                 {
-                    inputByteArray = new byte[inputString.Length];
                     inputByteArray = Convert.FromBase64String(inputString);
                 }
                 else
@@ -131,8 +130,7 @@ namespace DES_MD5
                 CryptoStream cs = new CryptoStream(ms, desCsp.CreateDecryptor(Key, rgbIV), CryptoStreamMode.Write);
                 cs.Write(inputByteArray, 0, inputByteArray.Length);
                 cs.FlushFinalBlock();
-                System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-                outString = encoding.GetString(ms.ToArray());   
+                outString = System.Text.Encoding.UTF8.GetString(ms.ToArray());   
             }
             catch (Exception ex)
             {
@@ -172,7 +170,7 @@ namespace DES_MD5
             }
             catch (Exception ex)
             {
-                noteMessage = ex.Message.ToString();
+                noteMessage = ex.Message;
             }
             finally
             {
@@ -211,7 +209,7 @@ namespace DES_MD5
             }
             catch (Exception ex)
             {
-                noteMessage = ex.Message.ToString();
+                noteMessage = ex.Message;
             }
             finally
             {
@@ -231,7 +229,6 @@ namespace DES_MD5
         }
         public string Encrypt3DES(bool isHex, string a_strString, string a_strKey)
         {
-            TripleDESCryptoServiceProvider DES = new TripleDESCryptoServiceProvider();
             byte[] key = System.Text.Encoding.ASCII.GetBytes(a_strKey);
             return Encrypt3DES(isHex, a_strString, key);
         }
@@ -248,7 +245,6 @@ namespace DES_MD5
                 return null;
             }
             DES.IV = new byte[8];
-            string outString;
             try
             {
                 SetCipherMode(ref DES, (uint)Des3Mode);
@@ -270,8 +266,7 @@ namespace DES_MD5
                 }
                 byte[] rt = DESEncrypt.TransformFinalBlock(Buffer, 0, Buffer.Length);
                 Result = rt;
-                outString = Convert.ToBase64String(rt);
-                return outString;
+                return Convert.ToBase64String(rt);
             }
             catch (Exception exp)
             {
@@ -281,11 +276,8 @@ namespace DES_MD5
         }
         public string Decrypt3DES(bool isHex, string a_strString, string a_strKey)
         {
-            string outString = "";
-            TripleDESCryptoServiceProvider DES = new TripleDESCryptoServiceProvider();
             byte[] key = System.Text.Encoding.ASCII.GetBytes(a_strKey);
-            outString = Decrypt3DES(isHex, a_strString, key);
-            return outString;
+            return Decrypt3DES(isHex, a_strString, key);
         }
         public string Decrypt3DES(bool isHex, string a_strString, byte[] key)
         {
@@ -369,9 +361,8 @@ namespace DES_MD5
         public static string Get16Md5_hex(string ConvertString)
         {
 
-            byte[] sourceBytes = new byte[ConvertString.Length / 2];
-            
-            if ((sourceBytes=StringToBytes(ConvertString)) == null)
+            byte[] sourceBytes = StringToBytes(ConvertString);
+            if (sourceBytes == null)
             {
                 return null;
             }
@@ -385,10 +376,9 @@ namespace DES_MD5
 
         public static string Get32Md5(string str) //获取32位的md5
         {
-            string MD5String = str;
             string ret = "";
             MD5 md5 = MD5.Create();
-            byte[] value = md5.ComputeHash(Encoding.UTF8.GetBytes(MD5String));
+            byte[] value = md5.ComputeHash(Encoding.UTF8.GetBytes(str));
             for (int i = 0; i < value.Length; i++)
             {
                 ret += value[i].ToString("X2");
@@ -399,9 +389,9 @@ namespace DES_MD5
         public static string Get32Md5_hex(string str)
         {
             string ret = "";
-            byte[] sourceBytes = new byte[str.Length / 2];
             MD5 md5 = MD5.Create();
-            if ((sourceBytes = StringToBytes(str)) == null)
+            byte[] sourceBytes = StringToBytes(str);
+            if (sourceBytes == null)
             {
                 return null;
             }
