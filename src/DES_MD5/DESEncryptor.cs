@@ -234,23 +234,23 @@ namespace DES_MD5
         }
         public string Encrypt3DES(bool isHex, string a_strString, byte[] key)
         {
-            TripleDESCryptoServiceProvider DES = new TripleDESCryptoServiceProvider();
+            TripleDESCryptoServiceProvider tripleDES = new TripleDESCryptoServiceProvider();
             try
             {
-                DES.Key = key;
+                tripleDES.Key = key;
             }
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show(e.Message, "警告");
                 return null;
             }
-            DES.IV = new byte[8];
+            tripleDES.IV = new byte[8];
             try
             {
-                SetCipherMode(ref DES, (uint)Des3Mode);
-                DES.Padding = PaddingMode.Zeros;
+                SetCipherMode(ref tripleDES, (uint)Des3Mode);
+                tripleDES.Padding = PaddingMode.Zeros;
 
-                ICryptoTransform DESEncrypt = DES.CreateEncryptor();
+                ICryptoTransform DESEncrypt = tripleDES.CreateEncryptor();
                 byte[] Buffer;
                 if (!isHex)
                 {
@@ -282,23 +282,23 @@ namespace DES_MD5
         public string Decrypt3DES(bool isHex, string a_strString, byte[] key)
         {
             string outString = "";
-            TripleDESCryptoServiceProvider DES = new TripleDESCryptoServiceProvider();
+            TripleDESCryptoServiceProvider tripleDES = new TripleDESCryptoServiceProvider();
             try
             {
-                DES.Key = key;
+                tripleDES.Key = key;
             }
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show(e.Message, "错误");
                 return null;
             }
-            DES.IV = new byte[8];
+            tripleDES.IV = new byte[8];
             try
             {
-                SetCipherMode(ref DES, (uint)Des3Mode);
-                DES.Padding = PaddingMode.Zeros;
+                SetCipherMode(ref tripleDES, (uint)Des3Mode);
+                tripleDES.Padding = PaddingMode.Zeros;
 
-                ICryptoTransform DESDecrypt = DES.CreateDecryptor();
+                ICryptoTransform DESDecrypt = tripleDES.CreateDecryptor();
                 byte[] Buffer;
                 if (!isHex)
                 {
@@ -338,10 +338,10 @@ namespace DES_MD5
         {
             MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
 
-            string t2 = BitConverter.ToString(md5.ComputeHash(Encoding.Default.GetBytes(ConvertString)), 4, 8);
-            t2 = t2.Replace("-", "");
+            string md5String = BitConverter.ToString(md5.ComputeHash(Encoding.Default.GetBytes(ConvertString)), 4, 8);
+            md5String = md5String.Replace("-", "");
 
-            return t2;
+            return md5String;
         }   
 
         public static byte[] StringToBytes(string convertString)//将字符串转换成字符数组
@@ -368,10 +368,10 @@ namespace DES_MD5
             }
             MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
             
-            string t2 = BitConverter.ToString(md5.ComputeHash(sourceBytes), 4, 8);
-            t2 = t2.Replace("-", "");
+            string md5String = BitConverter.ToString(md5.ComputeHash(sourceBytes), 4, 8);
+            md5String = md5String.Replace("-", "");
 
-            return t2;
+            return md5String;
         }
 
         public static string Get32Md5(string str) //获取32位的md5
