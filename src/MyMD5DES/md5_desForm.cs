@@ -256,12 +256,8 @@ namespace MyMD5DES
         {
             string encryptedString;
             byte[] keyBytes;
-            string inputString;
-            // myDes.InputString keeps the plaintext. inputString is then reused to hold the key
-            // text.
-            myDes.InputString = inputString = des3InputTextBox.Text;
-            inputString = des3KeyTextBox.Text;
-            keyBytes = GetInputKey(inputString);
+            myDes.InputString = des3InputTextBox.Text;
+            keyBytes = GetInputKey(des3KeyTextBox.Text);
             if (keyBytes != null)
             {
                 encryptedString = myDes.Encrypt3DES(des3HexCheckBox.Checked,
