@@ -165,8 +165,6 @@ namespace DES_MD5
                     rdlen = rdlen + len;
                 }
                 encStream.Close();
-                fout.Close();
-                fin.Close();
             }
             catch (Exception ex)
             {
@@ -204,8 +202,6 @@ namespace DES_MD5
                     rdlen = rdlen + len;
                 }
                 encStream.Close();
-                fout.Close();
-                fin.Close();
             }
             catch (Exception ex)
             {
